@@ -1420,7 +1420,6 @@ namespace MercalliEasy20A
             this.toolTip.SetToolTipMargin(this.startAnalysisButton, new System.Windows.Forms.Padding(0));
             this.startAnalysisButton.Values.Image = global::MercalliEasy20A.Properties.Resources.StepB24;
             this.startAnalysisButton.Values.Text = "Stabilize Video...";
-            this.startAnalysisButton.Visible = false;
             this.startAnalysisButton.Click += new System.EventHandler(this.startAnalysisButton_Click);
             // 
             // openVideoButton

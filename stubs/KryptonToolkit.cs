@@ -479,15 +479,20 @@ namespace ComponentFactory.Krypton.Toolkit
         protected HeaderedPanelBase()
         {
             this.Header = new HeaderValues(this);
-            this.panel.Dock = DockStyle.Fill;
             this.panel.BackColor = Color.Transparent;
-            this.Padding = new Padding(1, HeaderHeight, 1, 1);
             this.Controls.Add(this.panel);
             this.SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
         }
 
         public KryptonPanel Panel { get { return this.panel; } }
         public PaletteState StateCommon { get { return this.stateCommon; } }
+
+        /// <summary>The panel fills what the heading bar and a one-pixel border leave.</summary>
+        protected override void OnResize(EventArgs e)
+        {
+            this.panel.SetBounds(1, HeaderHeight, Math.Max(0, this.Width - 2), Math.Max(0, this.Height - HeaderHeight - 1));
+            base.OnResize(e);
+        }
 
         /// <summary>
         /// The state's back colours fill the body as a gradient, its text colour draws the heading,
