@@ -144,6 +144,7 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         private readonly Control owner;
         private readonly Action<Image> showImage;
+        private Image image;
 
         internal ContentValues(Control owner, Action<Image> showImage)
         {
@@ -162,7 +163,6 @@ namespace ComponentFactory.Krypton.Toolkit
             get { return this.image; }
             set { this.image = value; this.showImage(value); }
         }
-        private Image image;
     }
 
     /// <summary>Heading, description and image of a header; a change repaints the owner.</summary>

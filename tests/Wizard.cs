@@ -5,6 +5,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -21,17 +22,16 @@ namespace MercalliEasy20A.Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly HashSet<Form> answered = new HashSet<Form>();
+        private bool bodyStarted;
+        private DateTime fileAnswered;
 
         /// <summary>The texts of the dialogs that opened, in order.</summary>
         public readonly List<string> Dialogs = new List<string>();
         public DialogResult MessageAnswer = DialogResult.OK;
         public string FileToChoose;
 
-        /// <summary>The settings file that the program reads: the entry assembly's name with .config.</summary>
-        public static string ConfigFile
-        {
-            get { return Path.GetFileNameWithoutExtension(Assembly.GetEntryAssembly().ManifestModule.Name) + ".config"; }
-        }
+        /// <summary>The settings file that the program reads from the working folder.</summary>
+        public const string ConfigFile = "MercalliEasy20A.config";
 
         public void Run(Action<MercalliEasy20AForm> body)
         {
@@ -44,12 +44,17 @@ namespace MercalliEasy20A.Tests
                 EventHandler idle = null;
                 idle = (sender, e) =>
                 {
+                    // The wizard is ready once it shows, its Load handler has returned (a dialog that
+                    // Load shows idles inside it) and no dialog is over it.
+                    MercalliEasy20AForm form = Application.OpenForms.OfType<MercalliEasy20AForm>().FirstOrDefault(f => f.Visible);
+                    if (form == null || Get<bool>(form, "IsInitializing")
+                        || new StackTrace().GetFrames().Any(frame => frame.GetMethod().Name == "MercalliEasy20AForm_Load")
+                        || Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible)) return;
                     Application.Idle -= idle;
-                    MercalliEasy20AForm form = Application.OpenForms.OfType<MercalliEasy20AForm>().FirstOrDefault();
-                    if (form == null) return;
+                    this.bodyStarted = true;
                     try { body(form); }
                     catch (Exception ex) { failure = ex; }
-                    form.Close();
+                    if (!form.IsDisposed) form.Close();
                 };
                 Application.Idle += idle;
                 try
@@ -65,28 +70,45 @@ namespace MercalliEasy20A.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the wizard did not close");
+            if (!thread.Join(TimeSpan.FromMinutes(1)))
+            {
+                string open = String.Join("; ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "' visible=" + f.Visible + " modal=" + f.Modal
+                    + " " + f.GetType().GetField("msgbox_text", Private)?.GetValue(f)));
+                thread.Abort();
+                Assert.True(false, "the wizard did not close. Open: " + open + " Dialogs: " + String.Join("|", this.Dialogs) + " bodyStarted=" + this.bodyStarted);
+            }
             if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
         private void AnswerDialogs()
         {
-            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+            // A file dialog shows the same window each time it opens.
+            this.answered.RemoveWhere(f => !f.Visible);
+            List<Form> dialogs = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList();
+            Form messageBox = dialogs.FirstOrDefault(f => f.GetType().GetField("msgbox_text", Private) != null);
+            if (messageBox != null)
             {
-                if (!this.answered.Add(dialog)) continue;
-                FieldInfo message = dialog.GetType().GetField("msgbox_text", Private);
-                if (message != null)
+                if (this.answered.Add(messageBox))
                 {
-                    this.Dialogs.Add((string)message.GetValue(dialog));
-                    dialog.DialogResult = this.MessageAnswer;
+                    this.Dialogs.Add((string)messageBox.GetType().GetField("msgbox_text", Private).GetValue(messageBox));
+                    messageBox.DialogResult = this.MessageAnswer;
                 }
-                else if (this.FileToChoose != null && dialog.AcceptButton != null)
+                return;
+            }
+            foreach (Form dialog in dialogs)
+            {
+                bool first = this.answered.Add(dialog);
+                if (this.FileToChoose != null && dialog.AcceptButton != null)
                 {
-                    this.Dialogs.Add(dialog.Text);
+                    // Answered again while it stays open, as a message of its own may have come first.
+                    if (first) this.Dialogs.Add(dialog.Text);
+                    if (!first && DateTime.Now < this.fileAnswered.AddSeconds(1)) continue;
+                    this.fileAnswered = DateTime.Now;
                     All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = this.FileToChoose;
-                    ((Button)dialog.AcceptButton).PerformClick();
+                    // Posted, so that a dialog which the click opens is answered by a later tick.
+                    dialog.BeginInvoke(new Action(((Button)dialog.AcceptButton).PerformClick));
                 }
-                else
+                else if (first)
                 {
                     this.Dialogs.Add(dialog.Text + ": " + String.Join(" ", All(dialog).OfType<TextBox>().Select(t => t.Text)));
                     dialog.Close();

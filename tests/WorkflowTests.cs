@@ -11,7 +11,8 @@ namespace MercalliEasy20A.Tests
     /// <summary>Open, analyse, compare and save, through the wizard as the program builds it.</summary>
     public class WorkflowTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "wizard-" + Guid.NewGuid().ToString("N"));
+        // One folder for all runs: the file dialogs remember it, and complain once it is gone.
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "wizard-tests");
         private readonly string clip;
         private readonly Wizard wizard = new Wizard();
 
@@ -26,7 +27,7 @@ namespace MercalliEasy20A.Tests
 
         public void Dispose()
         {
-            Directory.Delete(this.folder, true);
+            foreach (string file in Directory.GetFiles(this.folder)) File.Delete(file);
         }
 
         internal static string Page(MercalliEasy20AForm form)
@@ -216,6 +217,37 @@ namespace MercalliEasy20A.Tests
                 Assert.Equal("openVideoPage", Page(form));
             });
             Assert.False(File.Exists(target));
+        }
+
+        [Fact]
+        public void FinishPage_NoticeLinkNewProjectKeepsClipBackAndQuit()
+        {
+            string target = Path.Combine(this.folder, "steady.mp4");
+            using (var recorder = new Recorder("http://www.vendor.example/upgrade"))
+            {
+                this.wizard.Run(form =>
+                {
+                    this.Open(form, this.clip);
+                    WaitForPage(form, "deshakePage");
+                    this.Save(form, target);
+                    WaitForPage(form, "exportFinishPage");
+                    Wizard.Click(Control(form, "exportFinishedInfoLinkLabel"));
+                    Wizard.WaitUntil(() => recorder.Handed.Length == 1, "the upgrade address is handed on");
+                    Wizard.Click(Control(form, "exportFinishQuitButton"));
+                    Assert.Equal("openVideoPage", Page(form));
+                    Wizard.Click(Control(form, "startAnalysisButton"));
+                    WaitForPage(form, "deshakePage");
+                    this.Save(form, target);
+                    Assert.Contains(target, this.wizard.Dialogs.Last());
+                    WaitForPage(form, "exportFinishPage");
+                    Wizard.Click(Control(form, "exportFinishBackButton"));
+                    Assert.Equal("deshakePage", Page(form));
+                    this.Save(form, target);
+                    WaitForPage(form, "exportFinishPage");
+                    Wizard.Click(Control(form, "quitButton"));
+                    Assert.False(form.Visible);
+                });
+            }
         }
 
         /// <summary>Drags data over a control and drops it there; returns the effect that the drag offered.</summary>
