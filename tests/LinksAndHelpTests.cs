@@ -1,14 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Xunit;
 
 namespace MercalliEasy20A.Tests
 {
-    /// <summary>The help menu, the links and the finish page.</summary>
+    /// <summary>The help menu and the links.</summary>
     public class LinksAndHelpTests
     {
         private const string Site = "http://www.vendor.example";

@@ -22,7 +22,6 @@ namespace MercalliEasy20A.Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly HashSet<Form> answered = new HashSet<Form>();
-        private bool bodyStarted;
         private DateTime fileAnswered;
 
         /// <summary>The texts of the dialogs that opened, in order.</summary>
@@ -51,7 +50,6 @@ namespace MercalliEasy20A.Tests
                         || new StackTrace().GetFrames().Any(frame => frame.GetMethod().Name == "MercalliEasy20AForm_Load")
                         || Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible)) return;
                     Application.Idle -= idle;
-                    this.bodyStarted = true;
                     try { body(form); }
                     catch (Exception ex) { failure = ex; }
                     if (!form.IsDisposed) form.Close();
@@ -72,10 +70,9 @@ namespace MercalliEasy20A.Tests
             thread.Start();
             if (!thread.Join(TimeSpan.FromMinutes(1)))
             {
-                string open = String.Join("; ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "' visible=" + f.Visible + " modal=" + f.Modal
-                    + " " + f.GetType().GetField("msgbox_text", Private)?.GetValue(f)));
+                string open = String.Join("; ", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.Text));
                 thread.Abort();
-                Assert.True(false, "the wizard did not close. Open: " + open + " Dialogs: " + String.Join("|", this.Dialogs) + " bodyStarted=" + this.bodyStarted);
+                Assert.Fail("the wizard did not close; windows: " + open + "; dialogs: " + String.Join("; ", this.Dialogs));
             }
             if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         }

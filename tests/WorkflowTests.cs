@@ -30,25 +30,31 @@ namespace MercalliEasy20A.Tests
             foreach (string file in Directory.GetFiles(this.folder)) File.Delete(file);
         }
 
-        internal static string Page(MercalliEasy20AForm form)
+        private static string Page(MercalliEasy20AForm form)
         {
             return Wizard.Get<KryptonNavigator>(form, "mainNavigator").SelectedPage.Name;
         }
 
-        internal static Control Control(MercalliEasy20AForm form, string name)
+        private static Control Control(MercalliEasy20AForm form, string name)
         {
             return Wizard.Get<Control>(form, name);
         }
 
-        internal void Open(MercalliEasy20AForm form, string file)
+        private void Open(MercalliEasy20AForm form, string file)
         {
             this.wizard.FileToChoose = file;
             Wizard.Click(Control(form, "openVideoButton"));
         }
 
-        internal static void WaitForPage(MercalliEasy20AForm form, string page)
+        private static void WaitForPage(MercalliEasy20AForm form, string page)
         {
             Wizard.WaitUntil(() => Page(form) == page, page);
+        }
+
+        private void OpenToComparePage(MercalliEasy20AForm form)
+        {
+            this.Open(form, this.clip);
+            WaitForPage(form, "deshakePage");
         }
 
         [Fact]
@@ -137,8 +143,7 @@ namespace MercalliEasy20A.Tests
         {
             this.wizard.Run(form =>
             {
-                this.Open(form, this.clip);
-                WaitForPage(form, "deshakePage");
+                this.OpenToComparePage(form);
                 Wizard.Click(Control(form, "deshakeStopButton"));
                 Assert.False(Control(form, "deshakeStopButton").Enabled);
                 Wizard.Click(Control(form, "deshakePlayButton"));
@@ -155,7 +160,7 @@ namespace MercalliEasy20A.Tests
         }
 
         /// <summary>From the compare page to the save page, then Save with the target chosen.</summary>
-        internal void Save(MercalliEasy20AForm form, string target)
+        private void Save(MercalliEasy20AForm form, string target)
         {
             Wizard.Click(Control(form, "chooseExportButton"));
             Assert.Equal("fileExportPage", Page(form));
@@ -169,8 +174,7 @@ namespace MercalliEasy20A.Tests
             string target = Path.Combine(this.folder, "steady.mp4");
             this.wizard.Run(form =>
             {
-                this.Open(form, this.clip);
-                WaitForPage(form, "deshakePage");
+                this.OpenToComparePage(form);
                 this.Save(form, target);
                 var bar = Wizard.Get<ProgressBar>(form, "fileExportProgressBar");
                 Assert.True(bar.Visible && bar.Style == ProgressBarStyle.Marquee, "marquee until the first step");
@@ -189,8 +193,7 @@ namespace MercalliEasy20A.Tests
             File.WriteAllText(target, "keep");
             this.wizard.Run(form =>
             {
-                this.Open(form, this.clip);
-                WaitForPage(form, "deshakePage");
+                this.OpenToComparePage(form);
                 this.wizard.MessageAnswer = DialogResult.Cancel;
                 this.Save(form, target);
                 Assert.Contains(target, this.wizard.Dialogs.Last());
@@ -206,8 +209,7 @@ namespace MercalliEasy20A.Tests
             string target = Path.Combine(this.folder, "partial.mp4");
             this.wizard.Run(form =>
             {
-                this.Open(form, this.clip);
-                WaitForPage(form, "deshakePage");
+                this.OpenToComparePage(form);
                 this.Save(form, target);
                 Wizard.WaitUntil(() => Wizard.Get<ProgressBar>(form, "fileExportProgressBar").Style == ProgressBarStyle.Blocks, "a first step");
                 Assert.True(File.Exists(target));
@@ -227,8 +229,7 @@ namespace MercalliEasy20A.Tests
             {
                 this.wizard.Run(form =>
                 {
-                    this.Open(form, this.clip);
-                    WaitForPage(form, "deshakePage");
+                    this.OpenToComparePage(form);
                     this.Save(form, target);
                     WaitForPage(form, "exportFinishPage");
                     Wizard.Click(Control(form, "exportFinishedInfoLinkLabel"));
