@@ -29,6 +29,13 @@ namespace MercalliEasy20A.Tests
         public DialogResult MessageAnswer = DialogResult.OK;
         public string FileToChoose;
 
+        static Wizard()
+        {
+            // Mono keeps the machine-wide registry where MONO_REGISTRY_PATH points: a folder of the
+            // tests, so that they need no root and no machine setting reaches them.
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "wizard-tests-registry"));
+        }
+
         /// <summary>The settings file that the program reads from the working folder.</summary>
         public const string ConfigFile = "MercalliEasy20A.config";
 
