@@ -77,7 +77,11 @@ namespace ComponentFactory.Krypton.Navigator
         public int SelectedIndex
         {
             get { return this.selectedIndex; }
-            set { this.selectedIndex = value; this.ShowSelected(); }
+            set
+            {
+                this.selectedIndex = value;
+                this.ShowSelected();
+            }
         }
 
         public KryptonPage SelectedPage

@@ -155,13 +155,21 @@ namespace ComponentFactory.Krypton.Toolkit
         public string Text
         {
             get { return this.owner.Text; }
-            set { this.owner.Text = value; }
+            set
+            {
+                this.owner.Text = value;
+                }
         }
 
         public Image Image
         {
-            get { return this.image; }
-            set { this.image = value; this.showImage(value); }
+            get { return this.image;
+            }
+            set
+            {
+                this.image = value;
+                this.showImage(value);
+            }
         }
     }
 
@@ -169,7 +177,8 @@ namespace ComponentFactory.Krypton.Toolkit
     public class HeaderValues
     {
         private readonly Control owner;
-        private string heading, description;
+        private string heading;
+        private string description;
         private Image image;
 
         internal HeaderValues(Control owner)
@@ -177,9 +186,35 @@ namespace ComponentFactory.Krypton.Toolkit
             this.owner = owner;
         }
 
-        public string Heading { get { return this.heading; } set { this.heading = value; this.owner.Invalidate(); } }
-        public string Description { get { return this.description; } set { this.description = value; this.owner.Invalidate(); } }
-        public Image Image { get { return this.image; } set { this.image = value; this.owner.Invalidate(); } }
+        public string Heading
+        {
+            get { return this.heading; }
+            set
+            {
+                this.heading = value;
+                this.owner.Invalidate();
+            }
+        }
+
+        public string Description
+        {
+            get { return this.description; }
+            set
+            {
+                this.description = value;
+                this.owner.Invalidate();
+            }
+        }
+
+        public Image Image
+        {
+            get { return this.image; }
+            set
+            {
+                this.image = value;
+                this.owner.Invalidate();
+            }
+        }
 
         /// <summary>Draws the image, then the heading and the description beside it.</summary>
         internal void Paint(Graphics g, Rectangle area, Color textColor)
@@ -330,7 +365,11 @@ namespace ComponentFactory.Krypton.Toolkit
         public ButtonStyle ButtonStyle
         {
             get { return this.buttonStyle; }
-            set { this.buttonStyle = value; this.ApplyStyle(); }
+            set
+            {
+                this.buttonStyle = value;
+                this.ApplyStyle();
+            }
         }
 
         /// <summary>A button that cannot take the focus leaves it where it is when clicked.</summary>
@@ -352,7 +391,9 @@ namespace ComponentFactory.Krypton.Toolkit
         /// </summary>
         private void ApplyStyle()
         {
-            Color back = Theme.Button, border = Color.Gray, text = Color.White;
+            Color back = Theme.Button;
+            Color border = Color.Gray;
+            Color text = Color.White;
             if (this.buttonStyle == ButtonStyle.Alternate)
             {
                 back = Theme.Highlight;
@@ -524,7 +565,8 @@ namespace ComponentFactory.Krypton.Toolkit
             Color line = this.stateCommon.Border.Color1.IsEmpty ? Color.Gray : this.stateCommon.Border.Color1;
             using (var pen = new Pen(line))
             {
-                int r = this.Width - 1, b = this.Height - 1;
+                int r = this.Width - 1;
+                int b = this.Height - 1;
                 if ((borders & PaletteDrawBorders.Top) != 0) e.Graphics.DrawLine(pen, 0, 0, r, 0);
                 if ((borders & PaletteDrawBorders.Bottom) != 0) e.Graphics.DrawLine(pen, 0, b, r, b);
                 if ((borders & PaletteDrawBorders.Left) != 0) e.Graphics.DrawLine(pen, 0, 0, 0, b);
@@ -548,7 +590,11 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteBackStyle GroupBackStyle
         {
             get { return this.groupBackStyle; }
-            set { this.groupBackStyle = value; this.Invalidate(); }
+            set
+            {
+                this.groupBackStyle = value;
+                this.Invalidate();
+            }
         }
 
         protected override Color BodyColor

@@ -33,12 +33,21 @@ namespace DirectShowLib.Conversion.Diagnostics
 
         internal string[] Lines
         {
-            get { lock (this.lines) return this.lines.ToArray(); }
+            get
+            {
+                lock (this.lines)
+                {
+                    return this.lines.ToArray();
+                }
+            }
         }
 
         internal void Clear()
         {
-            lock (this.lines) this.lines.Clear();
+            lock (this.lines)
+            {
+                this.lines.Clear();
+            }
         }
     }
 }
@@ -69,9 +78,13 @@ namespace DirectShowLib.Conversion
                 if (value == this.enabled) return;
                 this.enabled = value;
                 if (value)
+                {
                     AppDomain.CurrentDomain.UnhandledException += OnUnhandledException;
+                }
                 else
+                {
                     AppDomain.CurrentDomain.UnhandledException -= OnUnhandledException;
+                }
             }
         }
 

@@ -42,22 +42,37 @@ namespace DirectShowLib.Conversion.Export
 namespace proDAD.Mercalli.DShow
 {
     /// <summary>
-    /// Reads a file in chunks on a timer, hands each chunk to an optional target stream and reports
+    /// Reads a file in chunks on a timer, writes each chunk to an optional target file and reports
     /// the share read; when the file is read it closes both streams and reports the end.
     /// </summary>
     internal sealed class FileChunkJob : IDisposable
     {
         private readonly Timer timer = new Timer();
         private readonly FileStream source;
-        private readonly Stream target;
+        private readonly FileStream target;
         private readonly byte[] buffer;
         private readonly Action<double> progress;
         private readonly Action completed;
 
-        public FileChunkJob(string sourceFile, Stream target, Action<double> progress, Action completed)
+        public FileChunkJob(string sourceFile, string targetFile, Action<double> progress, Action completed)
         {
+            // The clip is opened first, so that a target that names the clip itself fails to open
+            // and leaves the clip whole. The target is emptied only once open: Mono's FileMode.Create
+            // empties a file before it finds the file in use.
             this.source = File.OpenRead(sourceFile);
-            this.target = target;
+            if (targetFile != null)
+            {
+                try
+                {
+                    this.target = new FileStream(targetFile, FileMode.OpenOrCreate, FileAccess.Write);
+                    this.target.SetLength(0);
+                }
+                catch
+                {
+                    this.source.Dispose();
+                    throw;
+                }
+            }
             this.progress = progress;
             this.completed = completed;
             // About fifty steps, so that even a short clip shows its progress; at most 4 MB a step.
@@ -131,7 +146,7 @@ namespace proDAD.Mercalli.DShow
 
         public MercalliBaseFilterComponent MercalliComponent { get; set; }
         public FilterRestriction Restriction { get; set; }
-        public string MediaFileName { get; internal set; }
+        internal string MediaFileName { get; set; }
     }
 
     public class FormatComponent : Component
@@ -374,7 +389,7 @@ namespace proDAD.Mercalli.DShow
             }
             string target = this.ExportFileName;
             this.ProgressFactor = 0;
-            this.job = new FileChunkJob(this.FilterGraphComponent.MediaFileName, File.Create(target),
+            this.job = new FileChunkJob(this.FilterGraphComponent.MediaFileName, target,
                 factor =>
                 {
                     this.ProgressFactor = factor;
