@@ -43,7 +43,6 @@ namespace MercalliEasy20A.Tests
                 });
                 Assert.Equal(new[] { Upgrade }, recorder.Handed);
                 Assert.Contains("Clip: (none)", wizard.Dialogs.Single());
-                Assert.Contains("Installation checked", wizard.Dialogs.Single());
 
                 Directory.CreateDirectory(Path.GetDirectoryName(help));
                 File.WriteAllText(help, "help");

@@ -12,7 +12,7 @@ namespace MercalliEasy20A.Tests
 {
     internal sealed class Recorder : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "recorder-" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Wizard.Home, "recorder-" + Guid.NewGuid().ToString("N"));
         private readonly string log;
         private readonly string path = Environment.GetEnvironmentVariable("PATH");
 

@@ -110,7 +110,7 @@ namespace MercalliEasy20A.Tests
         }
 
         [Fact]
-        public void RuntimeError_OnUiThread_TracesShowsMessageAndTheProgramGoesOn()
+        public void RuntimeError_OnUiThread_TracesShowsOneMessageAndTheProgramGoesOn()
         {
             var traced = new StringWriter();
             var listener = new TextWriterTraceListener(traced);
@@ -137,14 +137,15 @@ namespace MercalliEasy20A.Tests
             {
                 Trace.Listeners.Remove(listener);
             }
-            Assert.Contains("Mercalli Runtime Error: boom", traced.ToString());
+            Assert.Equal(new[] { "boom" }, wizard.Dialogs);
+            Assert.Single(traced.ToString().Split('\n'), line => line.StartsWith("Mercalli Runtime Error: boom"));
         }
 
         [Fact]
         public void Close_SavesTheObserverDataOnceWithTheWatchdogOn()
         {
             string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Observer", "observer.log");
-            string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".mp4");
+            string missing = Path.Combine(Wizard.Home, Guid.NewGuid().ToString("N") + ".mp4");
             new Wizard().Run(form =>
             {
                 Assert.True(Wizard.Get<ObserverWatchDogComponent>(form, "observerWatchDog").Enabled);

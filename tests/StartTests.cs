@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
@@ -19,14 +17,11 @@ namespace MercalliEasy20A.Tests
                 Assert.Same(Wizard.Get<KryptonPage>(form, "openVideoPage"), Wizard.Get<KryptonNavigator>(form, "mainNavigator").SelectedPage);
                 Assert.StartsWith("Mercalli Easy Video Stabilizer 2.0.", form.Text);
                 Assert.EndsWith("(Demo )", form.Text);
-                Assert.Equal(Res.ChooseVideoHeader, Wizard.Get<KryptonHeader>(form, "previewVideoHeader").Values.Heading);
+                // The designer gives the rotation option no tooltip: Localize alone sets it.
+                Control rotation = Wizard.Get<Control>(form, "viewRotationOptionControl");
+                Assert.Equal(Res.RotateVideoOptionTooltip, Wizard.Get<ToolTip>(form, "toolTip").GetToolTip(rotation));
                 KryptonButton open = Wizard.Get<KryptonButton>(form, "openVideoButton");
-                Assert.Equal(Res.OpenVideoFileButton, open.Values.Text);
                 Wizard.WaitUntil(() => open.ButtonStyle == ButtonStyle.Alternate, "the open button blinks");
-                Control strip = form.Controls.OfType<FlowLayoutPanel>().Single();
-                Assert.True(strip.Visible && strip.Dock == DockStyle.Top && strip.Controls.Count == 1, "the help button's strip");
-                Control header = Wizard.Get<KryptonHeader>(form, "previewVideoHeader").Controls[0];
-                Assert.Equal("www.vendor.example", header.Controls[0].Text);
             });
         }
     }

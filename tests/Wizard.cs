@@ -29,11 +29,18 @@ namespace MercalliEasy20A.Tests
         public DialogResult MessageAnswer = DialogResult.OK;
         public string FileToChoose;
 
+        /// <summary>
+        /// The tests' own home, set with the data, config and machine registry folders in
+        /// tests.runsettings, so that no test reads or writes the user's: removed when they end.
+        /// </summary>
+        public const string Home = "/tmp/wizard-tests";
+
         static Wizard()
         {
-            // Mono keeps the machine-wide registry where MONO_REGISTRY_PATH points: a folder of the
-            // tests, so that they need no root and no machine setting reaches them.
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "wizard-tests-registry"));
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) =>
+            {
+                if (Directory.Exists(Home)) Directory.Delete(Home, true);
+            };
         }
 
         /// <summary>The settings file that the program reads from the working folder.</summary>
@@ -71,6 +78,9 @@ namespace MercalliEasy20A.Tests
                     failure = failure ?? ex;
                 }
                 Application.Idle -= idle;
+                // Main adds its handler on each start, and Mono keeps handlers from one start to the next.
+                MethodInfo handler = typeof(Program).GetMethod("Application_ThreadException", BindingFlags.NonPublic | BindingFlags.Static);
+                Application.ThreadException -= (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler), handler);
                 answerer.Dispose();
             });
             thread.SetApartmentState(ApartmentState.STA);

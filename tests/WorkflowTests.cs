@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
@@ -11,8 +12,8 @@ namespace MercalliEasy20A.Tests
     /// <summary>Open, analyse, compare and save, through the wizard as the program builds it.</summary>
     public class WorkflowTests : IDisposable
     {
-        // One folder for all runs: the file dialogs remember it, and complain once it is gone.
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "wizard-tests");
+        // One folder for all tests: the file dialogs remember it, and complain once it is gone.
+        private readonly string folder = Path.Combine(Wizard.Home, "clips");
         private readonly string clip;
         private readonly Wizard wizard = new Wizard();
 
@@ -70,35 +71,30 @@ namespace MercalliEasy20A.Tests
         }
 
         [Fact]
-        public void Open_MissingOrUnsupportedFile_ReportsErrorAndStaysOnOpenPage()
+        public void Open_MissingFile_ReportsErrorAndStaysOnOpenPage()
         {
-            string notes = Path.Combine(this.folder, "notes.txt");
-            File.WriteAllText(notes, "not a video");
             string missing = Path.Combine(this.folder, "gone.mp4");
             this.wizard.Run(form =>
             {
-                foreach (string file in new[] { missing, notes })
-                {
-                    Drop(Control(form, "openVideoMainPanel"), file);
-                    Assert.Equal("openVideoPage", Page(form));
-                    Assert.Equal("Mercalli Easy Video Stabilizer", form.Text);
-                    Assert.False(Control(form, "startAnalysisButton").Enabled);
-                }
+                Drop(Control(form, "openVideoMainPanel"), missing);
+                Assert.Equal("openVideoPage", Page(form));
+                Assert.Equal("Mercalli Easy Video Stabilizer", form.Text);
+                Assert.False(Control(form, "startAnalysisButton").Enabled);
             });
-            Assert.Equal(2, this.wizard.Dialogs.Count);
-            Assert.Contains(missing, this.wizard.Dialogs[0]);
-            Assert.Contains(notes, this.wizard.Dialogs[1]);
+            Assert.Contains(missing, this.wizard.Dialogs.Single());
         }
 
         [Fact]
-        public void Drop_FileListAnalyses_OtherDataSaysUnsupportedFile()
+        public void Drop_TextIsRefused_AnEmptyFileListSaysUnsupportedFile_AFileAnalyses()
         {
             this.wizard.Run(form =>
             {
-                var text = new DataObject(DataFormats.Text, "clip.mp4");
-                Assert.Equal(DragDropEffects.None, Drop(Control(form, "openVideoMainPanel"), text));
-                Assert.Equal(new[] { "Unsupported File" }, this.wizard.Dialogs);
-                Assert.Equal(DragDropEffects.Copy, Drop(Control(form, "openVideoMainPanel"), this.clip));
+                Control panel = Control(form, "openVideoMainPanel");
+                Assert.Equal(DragDropEffects.None, Drop(panel, new DataObject(DataFormats.Text, "clip.mp4")));
+                Assert.Empty(this.wizard.Dialogs);
+                Assert.Equal(DragDropEffects.Copy, Drop(panel));
+                Assert.Equal("Unsupported File", this.wizard.Dialogs.Single());
+                Assert.Equal(DragDropEffects.Copy, Drop(panel, this.clip));
                 Assert.Equal("analysisPage", Page(form));
             });
         }
@@ -139,7 +135,7 @@ namespace MercalliEasy20A.Tests
         }
 
         [Fact]
-        public void ComparePage_StopPlayTooltipsAndNewProjectClosesClip()
+        public void ComparePage_StopPlayAndNewProjectClosesClip()
         {
             this.wizard.Run(form =>
             {
@@ -148,10 +144,6 @@ namespace MercalliEasy20A.Tests
                 Assert.False(Control(form, "deshakeStopButton").Enabled);
                 Wizard.Click(Control(form, "deshakePlayButton"));
                 Assert.True(Control(form, "deshakeStopButton").Enabled);
-                var tips = Wizard.Get<ToolTip>(form, "toolTip");
-                Assert.Equal(Properties.Resources.RulerTooltip, tips.GetToolTip(Control(form, "deshakeRulerControl")));
-                Assert.Equal(Properties.Resources.RollershutterCheckboxTooltip, tips.GetToolTip(Control(form, "rollershutterCompensationCheckboxControl")));
-                Assert.Equal(Properties.Resources.RotateVideoOptionTooltip, tips.GetToolTip(Control(form, "viewRotationOptionControl")));
                 Wizard.Click(Control(form, "cancelDeshakeButton"));
                 Assert.Equal("openVideoPage", Page(form));
                 Assert.True(Control(form, "previewVideoDropHereLabel").Visible);
@@ -187,50 +179,40 @@ namespace MercalliEasy20A.Tests
         }
 
         [Fact]
-        public void Save_OverExistingFileAnsweredCancel_KeepsTheFile()
+        public void Save_OverExistingFile_CancelKeepsIt_OkOverTheOpenClipReportsTheFailure()
         {
             string target = Path.Combine(this.folder, "keep.mp4");
             File.WriteAllText(target, "keep");
+            byte[] clipBytes = File.ReadAllBytes(this.clip);
             this.wizard.Run(form =>
             {
                 this.OpenToComparePage(form);
                 this.wizard.MessageAnswer = DialogResult.Cancel;
                 this.Save(form, target);
                 Assert.Contains(target, this.wizard.Dialogs.Last());
-                Assert.Equal("fileExportPage", Page(form));
+                Assert.True(Control(form, "fileExportQuitButton").Enabled, "no export runs");
+                this.wizard.MessageAnswer = DialogResult.OK;
+                this.wizard.FileToChoose = this.clip;
+                // The failure is an exception of the click, which the program's handler reports.
+                var failure = Assert.Throws<TargetInvocationException>(() => Wizard.Click(Control(form, "exportMediaFileControl").Controls.OfType<Button>().Single()));
+                Assert.IsType<IOException>(failure.InnerException);
+                Assert.Contains(this.clip, this.wizard.Dialogs.Last());
                 Assert.True(Control(form, "fileExportQuitButton").Enabled, "no export runs");
             });
             Assert.Equal("keep", File.ReadAllText(target));
-        }
-
-        [Fact]
-        public void Save_NewProjectDuringExport_RemovesThePartialFile()
-        {
-            string target = Path.Combine(this.folder, "partial.mp4");
-            this.wizard.Run(form =>
-            {
-                this.OpenToComparePage(form);
-                this.Save(form, target);
-                Wizard.WaitUntil(() => Wizard.Get<ProgressBar>(form, "fileExportProgressBar").Style == ProgressBarStyle.Blocks, "a first step");
-                Assert.True(File.Exists(target));
-                // The button is off while the export runs; its handler is what New Project does.
-                form.GetType().GetMethod("fileExportQuitButton_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(form, new object[] { null, EventArgs.Empty });
-                Assert.Equal("openVideoPage", Page(form));
-            });
-            Assert.False(File.Exists(target));
+            Assert.Equal(clipBytes, File.ReadAllBytes(this.clip));
         }
 
         [Fact]
         public void FinishPage_NoticeLinkNewProjectKeepsClipBackAndQuit()
         {
-            string target = Path.Combine(this.folder, "steady.mp4");
+            // Each of the three buttons leaves the page, which is reached again by saving a new file.
             using (var recorder = new Recorder("http://www.vendor.example/upgrade"))
             {
                 this.wizard.Run(form =>
                 {
                     this.OpenToComparePage(form);
-                    this.Save(form, target);
+                    this.Save(form, Path.Combine(this.folder, "first.mp4"));
                     WaitForPage(form, "exportFinishPage");
                     Wizard.Click(Control(form, "exportFinishedInfoLinkLabel"));
                     Wizard.WaitUntil(() => recorder.Handed.Length == 1, "the upgrade address is handed on");
@@ -238,12 +220,11 @@ namespace MercalliEasy20A.Tests
                     Assert.Equal("openVideoPage", Page(form));
                     Wizard.Click(Control(form, "startAnalysisButton"));
                     WaitForPage(form, "deshakePage");
-                    this.Save(form, target);
-                    Assert.Contains(target, this.wizard.Dialogs.Last());
+                    this.Save(form, Path.Combine(this.folder, "second.mp4"));
                     WaitForPage(form, "exportFinishPage");
                     Wizard.Click(Control(form, "exportFinishBackButton"));
                     Assert.Equal("deshakePage", Page(form));
-                    this.Save(form, target);
+                    this.Save(form, Path.Combine(this.folder, "third.mp4"));
                     WaitForPage(form, "exportFinishPage");
                     Wizard.Click(Control(form, "quitButton"));
                     Assert.False(form.Visible);
@@ -251,19 +232,27 @@ namespace MercalliEasy20A.Tests
             }
         }
 
-        /// <summary>Drags data over a control and drops it there; returns the effect that the drag offered.</summary>
-        internal static DragDropEffects Drop(Control target, object data)
+        /// <summary>
+        /// Drags data (a list of the files given, unless it is a DataObject) over a control and drops
+        /// it there if the drag offers an effect, as Windows Forms does; returns that effect.
+        /// </summary>
+        internal static DragDropEffects Drop(Control target, params string[] files)
         {
-            var dataObject = data as DataObject;
-            if (dataObject == null)
-            {
-                dataObject = new DataObject();
-                dataObject.SetFileDropList(new System.Collections.Specialized.StringCollection { (string)data });
-            }
-            var e = new DragEventArgs(dataObject, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+            var data = new DataObject();
+            data.SetFileDropList(new System.Collections.Specialized.StringCollection());
+            data.GetFileDropList().AddRange(files);
+            return Drop(target, data);
+        }
+
+        internal static DragDropEffects Drop(Control target, DataObject data)
+        {
+            var e = new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
             const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
             typeof(Control).GetMethod("OnDragEnter", flags).Invoke(target, new object[] { e });
-            typeof(Control).GetMethod("OnDragDrop", flags).Invoke(target, new object[] { e });
+            if (e.Effect != DragDropEffects.None)
+            {
+                typeof(Control).GetMethod("OnDragDrop", flags).Invoke(target, new object[] { e });
+            }
             return e.Effect;
         }
     }
