@@ -156,6 +156,12 @@ namespace MercalliEasy20A.Tests
         {
             Wizard.Click(Control(form, "chooseExportButton"));
             Assert.Equal("fileExportPage", Page(form));
+            this.SaveAs(form, target);
+        }
+
+        /// <summary>The save page's Save button, with the target chosen in its dialog.</summary>
+        private void SaveAs(MercalliEasy20AForm form, string target)
+        {
             this.wizard.FileToChoose = target;
             Wizard.Click(Control(form, "exportMediaFileControl").Controls.OfType<Button>().Single());
         }
@@ -192,9 +198,8 @@ namespace MercalliEasy20A.Tests
                 Assert.Contains(target, this.wizard.Dialogs.Last());
                 Assert.True(Control(form, "fileExportQuitButton").Enabled, "no export runs");
                 this.wizard.MessageAnswer = DialogResult.OK;
-                this.wizard.FileToChoose = this.clip;
                 // The failure is an exception of the click, which the program's handler reports.
-                var failure = Assert.Throws<TargetInvocationException>(() => Wizard.Click(Control(form, "exportMediaFileControl").Controls.OfType<Button>().Single()));
+                var failure = Assert.Throws<TargetInvocationException>(() => this.SaveAs(form, this.clip));
                 Assert.IsType<IOException>(failure.InnerException);
                 Assert.Contains(this.clip, this.wizard.Dialogs.Last());
                 Assert.True(Control(form, "fileExportQuitButton").Enabled, "no export runs");
