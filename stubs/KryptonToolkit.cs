@@ -155,16 +155,12 @@ namespace ComponentFactory.Krypton.Toolkit
         public string Text
         {
             get { return this.owner.Text; }
-            set
-            {
-                this.owner.Text = value;
-                }
+            set { this.owner.Text = value; }
         }
 
         public Image Image
         {
-            get { return this.image;
-            }
+            get { return this.image; }
             set
             {
                 this.image = value;
