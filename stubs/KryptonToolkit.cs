@@ -34,6 +34,12 @@ namespace ComponentFactory.Krypton.Toolkit
         public static readonly Color Button = Color.FromArgb(72, 72, 72);
         public static readonly Color Highlight = Color.FromArgb(255, 160, 0);
         public static readonly Color Link = Color.FromArgb(120, 190, 255);
+
+        /// <summary>The colour that a panel's back style fills it with.</summary>
+        public static Color Back(PaletteBackStyle style)
+        {
+            return style == PaletteBackStyle.ControlAlternate ? Alternate : Panel;
+        }
     }
 
     public class PaletteBack
@@ -333,7 +339,7 @@ namespace ComponentFactory.Krypton.Toolkit
             set
             {
                 this.panelBackStyle = value;
-                this.BackColor = value == PaletteBackStyle.ControlAlternate ? Theme.Alternate : Theme.Panel;
+                this.BackColor = Theme.Back(value);
             }
         }
 
@@ -595,7 +601,7 @@ namespace ComponentFactory.Krypton.Toolkit
 
         protected override Color BodyColor
         {
-            get { return this.groupBackStyle == PaletteBackStyle.ControlAlternate ? Theme.Alternate : Theme.Panel; }
+            get { return Theme.Back(this.groupBackStyle); }
         }
     }
 

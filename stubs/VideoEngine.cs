@@ -226,7 +226,7 @@ namespace proDAD.Mercalli.DShow
             this.clock.Tick += (sender, e) =>
             {
                 if (!this.MediaLoaded) this.CloseMedia();
-                this.OnTimeChanged();
+                else this.OnTimeChanged();
             };
         }
 
