@@ -15,6 +15,7 @@ namespace MercalliEasy20A
     public class BannerControl : GlossControl
     {
         private IContainer components;
+        private static readonly Image defaultBannerImage = global::MercalliEasy20A.Properties.Resources.banner;
 
         protected override void Dispose(bool disposing)
         {
@@ -30,7 +31,7 @@ namespace MercalliEasy20A
             this.SuspendLayout();
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.BannerImage = global::MercalliEasy20A.Properties.Resources.banner;
+            this.BannerImage = defaultBannerImage;
             this.BorderRadius = 8;
             this.Gloss = false;
             this.Name = "BannerControl";
@@ -64,12 +65,12 @@ namespace MercalliEasy20A
 
         public void ResetBannerImage() 
         {
-            base.BannerImage = global::MercalliEasy20A.Properties.Resources.banner;
+            base.BannerImage = defaultBannerImage;
         }
 
         private bool ShouldSerializeBannerImage()
         {
-            return (this.BannerImage != global::MercalliEasy20A.Properties.Resources.banner);
+            return (this.BannerImage != defaultBannerImage);
         }
 
         private void BannerControl_Click(object sender, EventArgs e)
