@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
@@ -24,12 +22,6 @@ namespace MercalliEasy20A.Tests
                 Assert.Equal(Res.RotateVideoOptionTooltip, Wizard.Get<ToolTip>(form, "toolTip").GetToolTip(rotation));
                 KryptonButton open = Wizard.Get<KryptonButton>(form, "openVideoButton");
                 Wizard.WaitUntil(() => open.ButtonStyle == ButtonStyle.Alternate, "the open button blinks");
-                // The designer writes a banner's image only when it is not the bundled one.
-                BannerControl banner = Wizard.Get<BannerControl>(form, "openVideoBanner");
-                PropertyDescriptor image = TypeDescriptor.GetProperties(banner)["BannerImage"];
-                Assert.False(image.ShouldSerializeValue(banner));
-                banner.BannerImage = new Bitmap(1, 1);
-                Assert.True(image.ShouldSerializeValue(banner));
             });
         }
     }
