@@ -724,8 +724,6 @@ namespace MercalliEasy20A
         /// </summary>
         private void OnAppStartup()
         {
-            string [] args = System.Environment.GetCommandLineArgs();
-
             this.observerWatchDog.Enabled = true;
             this.Expired();
         }
